@@ -1,5 +1,4 @@
 using System.Globalization;
-using JALVINO.Screen.Model;
 using Xunit;
 
 namespace JALVINO.Screen.Model.Tests
